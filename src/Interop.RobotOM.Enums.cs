@@ -1,0 +1,106 @@
+namespace RobotOM
+{
+	public enum IRobotCodeType
+	{
+		I_CT_STEEL_STRUCTURES,
+		I_CT_RC_THEORETICAL_REINF
+	}
+
+	public enum IRobotDatabaseType
+	{
+		I_DT_SECTIONS,
+		I_DT_MATERIALS
+	}
+
+	public enum IRobotDirectory
+	{
+		I_D_PROGRAM
+	}
+
+	public enum IRobotDirectoryExtension
+	{
+		I_DE_TEMPLATES,
+		I_DE_PROJECTS
+	}
+
+	public enum IRobotExternalFileFormat
+	{
+		I_EFF_STR,
+		I_EFF_IFC
+	}
+
+	public enum IRobotExternalPreviewFormat
+	{
+	}
+
+	public enum IRobotGeoCoordinateAxisSense
+	{
+	}
+
+	public enum IRobotLTDRelationValue
+	{
+	}
+
+	public enum IRobotLabelType
+	{
+	}
+
+	public enum IRobotLanguage
+	{
+		I_L_WORKING,
+		I_L_PRINTOUT
+	}
+
+	public enum IRobotLicenseEntitlement
+	{
+		I_LE_ROBOT
+	}
+
+	public enum IRobotLicenseEntitlementStatus
+	{
+		I_LES_NOT_ENTITLED
+	}
+
+	public enum IRobotModalAnalysisLimitType
+	{
+	}
+
+	public enum IRobotModeCombinationType
+	{
+	}
+
+	public enum IRobotObjectType
+	{
+	}
+
+	public enum IRobotOutputFileFormat
+	{
+	}
+
+	public enum IRobotPredefinedLabel
+	{
+	}
+
+	public enum IRobotProjectComponentType
+	{
+		I_PCT_VIEW,
+		I_PCT_TABLE
+	}
+
+	public enum IRobotProjectSaveFormat
+	{
+		I_PSF_RTD
+	}
+
+	public enum IRobotProjectType
+	{
+		I_PT_FRAME_3D,
+		I_PT_SHELL
+	}
+
+	public enum IRobotQuitOption
+	{
+		I_QO_DISCARD_CHANGES,
+		I_QO_SAVE_CHANGES
+	}
+}
