@@ -35,6 +35,8 @@ namespace RobotOM
 
 	public enum IRobotGeoCoordinateAxisSense
 	{
+		I_GCAS_POSITIVE,
+		I_GCAS_NEGATIVE
 	}
 
 	public enum IRobotLTDRelationValue
@@ -43,6 +45,9 @@ namespace RobotOM
 
 	public enum IRobotLabelType
 	{
+		I_LT_SUPPORT,
+		I_LT_BAR_SECTION,
+		I_LT_BAR_OFFSET
 	}
 
 	public enum IRobotLanguage
@@ -63,6 +68,8 @@ namespace RobotOM
 
 	public enum IRobotModalAnalysisLimitType
 	{
+		I_MALT_MIN_FREQUENCY,
+		I_MALT_MAX_FREQUENCY
 	}
 
 	public enum IRobotModeCombinationType
@@ -71,6 +78,8 @@ namespace RobotOM
 
 	public enum IRobotObjectType
 	{
+		I_OT_NODE,
+		I_OT_BAR
 	}
 
 	public enum IRobotOutputFileFormat
@@ -79,6 +88,8 @@ namespace RobotOM
 
 	public enum IRobotPredefinedLabel
 	{
+		I_PL_SUPPORT_FIXED,
+		I_PL_SUPPORT_PINNED
 	}
 
 	public enum IRobotProjectComponentType

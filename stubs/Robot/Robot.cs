@@ -28,6 +28,20 @@ namespace RobotStandIn
 			Register<RobotKernelPreferencesClass>(() => new KernelPreferences());
 			Register<RobotProjectComponentMngrClass>(() => new ProjectComponentMngr());
 			Register<RobotProjectComponentCollectionClass>(() => new Collection(ProjectComponentMngr.Components));
+			Register<RobotLabelServerClass>(() => new LabelServer());
+			Register<RobotLabelCollectionClass>(() => new Collection(LabelServer.Labels));
+			Register<RobotBarClass>(() => new Bar());
+			Register<RobotBarCollectionClass>(() => new Collection(Bar.Bars));
+			Register<RobotGroupServerClass>(() => new GroupServer());
+			Register<RobotGroupClass>(() => new Group());
+			Register<RobotGroupObjectServerClass>(() => new GroupObjectServer());
+			Register<RobotGeoSegmentArcClass>(() => new GeoSegmentArc());
+			Register<RobotGeoSegmentCollectionClass>(() => new Collection(GeoSegmentArc.Segments));
+			Register<RobotLinearReleaseDefListClass>(() => new LinearReleaseDefList());
+			Register<RobotBackgroundServerClass>(() => new BackgroundServer());
+			Register<RobotBackgroundLayersClass>(() => Background.Current.Layers);
+			Register<RobotBackgroundClass>(() => Background.Current);
+			Register<RobotLimitsClass>(() => new ModalAnalysisLimits());
 		}
 
 		// Hands Robot's object over as an RCW of the project's interface T, as Robot hands its objects to a caller.
@@ -36,6 +50,23 @@ namespace RobotStandIn
 		{
 			var comObject = typeof(object).Assembly.GetType("System.__ComObject");
 			return (T)Marshal.GetTypedObjectForIUnknown(Marshal.GetIUnknownForObject(robotObject), comObject);
+		}
+
+		// Robot's own object behind one that it handed over.
+		public static T Own<T>(object handed)
+		{
+			return (T)Marshal.GetObjectForIUnknown(Marshal.GetIUnknownForObject(handed));
+		}
+
+		// Robot's component factory: the objects that a caller makes and Robot's calls fill.
+		public static RobotGeoPoint3D Point(double x, double y, double z)
+		{
+			return Hand<RobotGeoPoint3D>(new Point3D { X = x, Y = y, Z = z });
+		}
+
+		public static RobotBarElementDataSet ElementDataSet()
+		{
+			return Hand<RobotBarElementDataSet>(new ElementDataSet());
 		}
 
 		internal static Exception Fail(string message)
