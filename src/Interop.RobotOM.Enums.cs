@@ -31,6 +31,7 @@ namespace RobotOM
 
 	public enum IRobotExternalPreviewFormat
 	{
+		I_EPF_PDF
 	}
 
 	public enum IRobotGeoCoordinateAxisSense
@@ -41,6 +42,9 @@ namespace RobotOM
 
 	public enum IRobotLTDRelationValue
 	{
+		I_LTDRV_AUTO,
+		I_LTDRV_YES,
+		I_LTDRV_NO
 	}
 
 	public enum IRobotLabelType
@@ -74,6 +78,8 @@ namespace RobotOM
 
 	public enum IRobotModeCombinationType
 	{
+		I_MCT_SRSS,
+		I_MCT_CQC
 	}
 
 	public enum IRobotObjectType
@@ -84,6 +90,8 @@ namespace RobotOM
 
 	public enum IRobotOutputFileFormat
 	{
+		I_OFF_TEXT,
+		I_OFF_HTML
 	}
 
 	public enum IRobotPredefinedLabel

@@ -42,6 +42,20 @@ namespace RobotStandIn
 			Register<RobotBackgroundLayersClass>(() => Background.Current.Layers);
 			Register<RobotBackgroundClass>(() => Background.Current);
 			Register<RobotLimitsClass>(() => new ModalAnalysisLimits());
+			Register<RobotPseudostaticForceServerClass>(() => new PseudostaticForceServer());
+			Register<RobotAdvancedResultServerClass>(() => new AdvancedResultServer());
+			Register<RobotBarBucklingServerClass>(() => new BarBucklingServer());
+			Register<RobotLTDCalcModuleClass>(() => new LTDCalcModule());
+			Register<RobotLTDParamsClass>(() => new LTDParams());
+			Register<RobotLTDPropertiesClass>(() => new LTDProperties());
+			Register<RobotPrintEngineClass>(() => new PrintEngine());
+			Register<RobotPrintableClass>(() => new Printable());
+			Register<RobotHtmlViewClass>(() => new HtmlView());
+			Register<RobotAddInMngrClass>(() => new AddInMngr());
+			Register<RobotAddInRegistrarClass>(() => new AddInRegistrar());
+			Register<RJointTieClass>(() => new JointTie());
+			Register<RJointTubeClass>(() => new JointTube());
+			Register<RJointWithAnglesClass>(() => new JointWithAngles());
 		}
 
 		// Hands Robot's object over as an RCW of the project's interface T, as Robot hands its objects to a caller.
@@ -67,6 +81,16 @@ namespace RobotStandIn
 		public static RobotBarElementDataSet ElementDataSet()
 		{
 			return Hand<RobotBarElementDataSet>(new ElementDataSet());
+		}
+
+		public static RobotCmdList CmdList(params string[] commands)
+		{
+			return Hand<RobotCmdList>(new CmdList { Commands = commands });
+		}
+
+		public static RJointConnectionInfo ConnectionInfo(int number)
+		{
+			return Hand<RJointConnectionInfo>(new ConnectionInfo { Number = number });
 		}
 
 		internal static Exception Fail(string message)
