@@ -119,7 +119,6 @@ namespace RobotOM
 
 	public enum IRobotQuitOption
 	{
-		I_QO_DISCARD_CHANGES,
 		I_QO_SAVE_CHANGES
 	}
 }

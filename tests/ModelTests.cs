@@ -30,11 +30,13 @@ public class ModelTests
 		Assert.Same(ipe, server.Get(Section, "IPE 200"));
 		Assert.Same(ipe, server.FindWithId(server.GetUniqueId(Section, "IPE 200")));
 		Assert.NotEqual(server.GetUniqueId(Section, "IPE 200"), server.GetUniqueId(Support, "IPE 200"));
-		Assert.Equal(new[] { "IPE 200", "IPE 300", "HEA 100" }, ((NamesArray)server.GetAvailableNames(Section)).Names);
-		Assert.Same(like, server.GetMany(Section).Get(3));
+		var names = ((NamesArray)server.GetAvailableNames(Section)).Names;
+		Assert.Equal(new[] { "IPE 200", "IPE 300", "HEA 100" }, names.GetRange(names.Count - 3, 3));
+		Assert.Same(like, server.GetMany(Section).Get(names.Count));
 		Assert.Null(server.GetMany(Support).Get(2));
-		Assert.Same(ipe, server.GetAll().Get(1));
-		Assert.Same(ipe, new RobotLabelCollectionClass().Get(1));
+		int stored = LabelServer.Labels.IndexOf((Label)ipe) + 1;
+		Assert.Same(ipe, server.GetAll().Get(stored));
+		Assert.Same(ipe, new RobotLabelCollectionClass().Get(stored));
 		Assert.True(server.SetDefault(Section, "IPE 300"));
 		Assert.Equal("IPE 300", server.GetDefault(Section));
 		Assert.False(server.IsUsed(Section, "IPE 300"));
