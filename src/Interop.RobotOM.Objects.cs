@@ -3,34 +3,6 @@ using System.Runtime.InteropServices;
 namespace RobotOM
 {
 	[ComImport]
-	[Guid("546C4F7F-16EC-4C20-9814-03FB59924835")]
-	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
-	public interface _IRobotProjectEvents
-	{
-	}
-
-	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
-	public interface _IRobotProjectEvents_Event
-	{
-	}
-
-	[ComImport]
-	[Guid("2A888451-CF6D-492B-BF62-35DEF9BD0F45")]
-	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
-	public interface _IRobotProjectPreferencesEvents
-	{
-	}
-
-	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
-	public interface _IRobotProjectPreferencesEvents_Event
-	{
-	}
-
-	[ComImport]
 	[Guid("3C2B5AC5-06DA-45A2-933C-2F03C0A90633")]
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IRobotLabel
