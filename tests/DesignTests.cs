@@ -42,6 +42,7 @@ public class DesignTests
 		Design.ResultsAS41_1["SectClass"] = 2;
 		Design.ResultsLRFD["MaxEffRatio"] = 1.04;
 		Design.ResultsLRFD["SecFlangeClass"] = 3;
+		Design.ResultsLRFD["BuckSlendY"] = 80;
 
 		IRDimCodeResAS41_1 as41 = Design.CodeResAS41_1;
 		IRDimCodeResLRFD lrfd = Design.CodeResLRFD;
@@ -51,6 +52,7 @@ public class DesignTests
 		Assert.Equal(0.0, as41.BuckSlendY);
 		Assert.Equal(1.04, lrfd.MaxEffRatio);
 		Assert.Equal(3, lrfd.SecFlangeClass);
+		Assert.Equal(80.0, lrfd.BuckSlendY);
 		Assert.Equal(0, lrfd.SecWebClass);
 	}
 }

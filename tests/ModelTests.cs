@@ -117,6 +117,7 @@ public class ModelTests
 		Assert.Throws<COMException>(() => server.Delete(IRobotObjectType.I_OT_BAR, 5));
 
 		var columns = new RobotGroupClass();
+		Assert.Null(columns.CreateCollection().Get(1));
 		Robot.Own<Group>(columns).Type = IRobotObjectType.I_OT_BAR;
 		Robot.Own<Group>(columns).Name = "columns";
 		columns.Read();

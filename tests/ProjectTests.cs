@@ -58,7 +58,7 @@ public class ProjectTests
 	[Fact]
 	public void ProjectContentGoesOutAndComesBackIn()
 	{
-		string str = Path.Combine(folder, "a.str"), ifc = Path.Combine(folder, "a.ifc"), rtd = Path.Combine(folder, "a.rtd");
+		string str = Path.Combine(folder, "a.str"), ifc = Path.Combine(folder, "a.ifc"), rtd = Path.Combine(folder, "a.rtd"), opened = Path.Combine(folder, "b.rtd");
 		var analyser = new RobotAppSTRAnalyserClass();
 		project.New(IRobotProjectType.I_PT_FRAME_3D);
 		project.ImportFromString("NODES 1 2", "", null);
@@ -69,11 +69,16 @@ public class ProjectTests
 
 		Assert.Equal(1, project.OpenExtFile(str, IRobotExternalFileFormat.I_EFF_STR, 0));
 		Assert.Equal("NODES 1 2", Content());
+		project.SaveAs(opened);
+		project.Open(opened);
+		Assert.Equal("NODES 1 2", Content());
 		Assert.True(project.InsertExtFile(ifc, IRobotExternalFileFormat.I_EFF_IFC, false, false));
 		Assert.Equal("NODES 1 2 BARS 1", Content());
-		Assert.True(analyser.ReadParams(ifc));
-		Assert.True(analyser.InsertToProject(ifc, true, false));
-		Assert.Equal("NODES 1 2 BARS 1 BARS 1", Content());
+		Assert.False(analyser.ReadParams(ifc));
+		Assert.False(analyser.InsertToProject(ifc, true, false));
+		Assert.True(analyser.ReadParams(str));
+		Assert.True(analyser.InsertToProject(str, true, false));
+		Assert.Equal("NODES 1 2 BARS 1NODES 1 2", Content());
 		Assert.EndsWith(" BARS 1", File.ReadAllText(rtd));
 
 		Assert.Equal(1, project.ReadExtFileParams(str, IRobotExternalFileFormat.I_EFF_STR));
@@ -82,7 +87,7 @@ public class ProjectTests
 		Assert.False(project.InsertExtFile(str, IRobotExternalFileFormat.I_EFF_IFC, false, false));
 		Assert.False(analyser.ReadParams(Path.Combine(folder, "missing.str")));
 		Assert.False(analyser.InsertToProject(Path.Combine(folder, "missing.str"), true, false));
-		Assert.Equal("NODES 1 2 BARS 1 BARS 1", Content());
+		Assert.Equal("NODES 1 2 BARS 1NODES 1 2", Content());
 	}
 
 	[Fact]

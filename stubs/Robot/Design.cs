@@ -80,7 +80,7 @@ namespace RobotStandIn
 
 		protected T Value<T>([CallerMemberName] string name = null)
 		{
-			return results.TryGetValue(name, out var value) ? (T)value : default(T);
+			return results.TryGetValue(name, out var value) ? (T)System.Convert.ChangeType(value, typeof(T)) : default(T);
 		}
 	}
 

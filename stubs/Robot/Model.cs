@@ -299,7 +299,7 @@ namespace RobotStandIn
 	public class Group : RobotGroup
 	{
 		public IRobotObjectType Type;
-		public string Name, Selection;
+		public string Name, Selection = "";
 		public int Color;
 
 		public RobotSelection CreateSelection()

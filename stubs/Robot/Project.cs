@@ -51,7 +51,7 @@ namespace RobotStandIn
 		{
 			var lines = Read(tmpl_file);
 			Close();
-			Type = (IRobotProjectType)int.Parse(lines[0]);
+			Type = lines[0] == "" ? null : (IRobotProjectType?)int.Parse(lines[0]);
 			Content = lines[1];
 		}
 
@@ -153,7 +153,7 @@ namespace RobotStandIn
 	{
 		public bool ReadParams(string _file_path)
 		{
-			return File.Exists(_file_path);
+			return File.Exists(_file_path) && Project.Read(_file_path)[0] == ((int)IRobotExternalFileFormat.I_EFF_STR).ToString();
 		}
 
 		public bool InsertToProject(string _file_path, bool _ignore_warnings, bool _only_geometry)
