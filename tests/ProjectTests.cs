@@ -60,12 +60,14 @@ public class ProjectTests
 	{
 		string str = Path.Combine(folder, "a.str"), ifc = Path.Combine(folder, "a.ifc"), rtd = Path.Combine(folder, "a.rtd"), opened = Path.Combine(folder, "b.rtd");
 		var analyser = new RobotAppSTRAnalyserClass();
-		project.New(IRobotProjectType.I_PT_FRAME_3D);
+		project.New(IRobotProjectType.I_PT_SHELL);
 		project.ImportFromString("NODES 1 2", "", null);
 		project.SaveAsExtFile(str, IRobotExternalFileFormat.I_EFF_STR);
 		project.ImportFromString(" BARS 1", "", null);
 		project.SaveAsExtFile(ifc, IRobotExternalFileFormat.I_EFF_IFC);
 		Assert.True(project.SaveToFormat(IRobotProjectSaveFormat.I_PSF_RTD, rtd));
+		project.Open(rtd);
+		Assert.Equal(IRobotProjectType.I_PT_SHELL, Project.Current.Type);
 
 		Assert.Equal(1, project.OpenExtFile(str, IRobotExternalFileFormat.I_EFF_STR, 0));
 		Assert.Equal("NODES 1 2", Content());

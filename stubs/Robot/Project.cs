@@ -94,7 +94,7 @@ namespace RobotStandIn
 
 		public bool SaveToFormat(IRobotProjectSaveFormat _file_format, string _file_path)
 		{
-			File.WriteAllText(_file_path, (int)_file_format + "\n" + Content);
+			File.WriteAllText(_file_path, (int?)Type + "\n" + Content);
 			return true;
 		}
 
