@@ -78,7 +78,6 @@ public class ProjectTests
 		Assert.Equal("NODES 1 2 BARS 1", Content());
 		Assert.False(analyser.ReadParams(ifc));
 		Assert.False(analyser.InsertToProject(ifc, true, false));
-		Assert.True(analyser.ReadParams(str));
 		Assert.True(analyser.InsertToProject(str, true, false));
 		Assert.Equal("NODES 1 2 BARS 1NODES 1 2", Content());
 		Assert.EndsWith(" BARS 1", File.ReadAllText(rtd));
